@@ -1,0 +1,236 @@
+using Valvidor.Financiero.ClienteGrpc.Command.Conciliacion;
+using Valvidor.Financiero.ClienteGrpc.DTO.Conciliacion;
+using Valvidor.Financiero.ServicioConciliacionGRPC;
+
+namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
+{
+    /// <summary>
+    /// Static mapper from client commands to the remote service's protobuf request messages. Each
+    /// overload is chosen by its command parameter type; the type parameter T is never used, so
+    /// callers must still supply it.
+    /// </summary>
+    public class ConciliacionRequestMapper
+    {
+        /// <summary>
+        /// Every field entry must carry an Id; an entry with a null Id throws
+        /// InvalidOperationException from .Value before any request is built.
+        /// </summary>
+        public static ActualizarCamposConciliacionBancariaRequest Map<T>(ActualizarCamposConciliacionBancariaCommand command)
+        {
+            var request = new ActualizarCamposConciliacionBancariaRequest()
+            {
+                EntidadFinancieraId = command.EntidadFinancieraId,
+                Campos =
+                {
+                    command.Campos.Select(x => new CampoConfig
+                    {
+                        Id = x.Id!.Value,
+                        FormulaCampoOrigen = x.FormulaCampoOrigen,
+                        NombreCampoDestino = x.NombreCampoDestino,
+                        TipoCampoDestino = x.TipoCampoDestino
+                    })
+                }
+            };
+            return request;
+        }
+
+        /// <summary>
+        /// Header and footer line counts must both be set; a null in either throws from .Value.
+        /// </summary>
+        public static ActualizarConfiguracionConciliacionBancariaRequest Map<T>(ActualizarConfiguracionConciliacionBancariaCommand command)
+        {
+            var request = new ActualizarConfiguracionConciliacionBancariaRequest()
+            {
+                Id = command.Id,
+                CalificadorTexto = command.CalificadorTexto,
+                ComercioId = command.ComercioId.ToString(),
+                Delimitador = command.Delimitador,
+                ExpresionJson = command.ExpresionJson,
+                TipoProcesiamiento = command.TipoProcesiamiento,
+                Periodicidad = command.Periodicidad,
+                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado!.Value,
+                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina!.Value,
+                CronExpresion = command.CronExpresion,
+                Formato = command.Formato,
+                EntidadFinancieraId = command.EntidadFinancieraId,
+                CondicionIgnorarRegistro = command.CondicionIgnorarRegistro,
+                Campos =
+                {
+                    command.Campos.Select(x => new CampoConfig
+                    {
+                        Id = x.Id!.Value,
+                        FormulaCampoOrigen = x.FormulaCampoOrigen,
+                        NombreCampoDestino = x.NombreCampoDestino,
+                        TipoCampoDestino = x.TipoCampoDestino
+                    })
+                }
+            };
+
+            return request;
+        }
+
+        /// <summary>
+        /// ByteString.FromStream reads the stream from its current position to its end into memory,
+        /// so a stream already read to the end yields an empty document.
+        /// </summary>
+        public static CargarArchivoProcesoPendienteRequest Map<T>(CargarArchivoProcesoPendienteCommand command)
+        {
+            return new CargarArchivoProcesoPendienteRequest()
+            {
+                ConciliacionId = command.ConciliacionId,
+                Documento = Google.Protobuf.ByteString.FromStream(command.Documento),
+                Extension = command.Extension,
+                Usuario = command.Usuario
+            };
+        }
+
+        public static ConciliacionSinTransaccionesRequest Map<T>(SinTransaccionesCommand command)
+        {
+            var request = new ConciliacionSinTransaccionesRequest()
+            {
+                ConciliacionId = command.ConciliacionId,
+                Usuario = command.Usuario
+            };
+            return request;
+        }
+
+        /// <summary>
+        /// Unlike the update mapping, creation sends neither CondicionIgnorarRegistro nor an Id, so
+        /// the creation request never carries those values.
+        /// </summary>
+        public static CrearConfiguracionConciliacionBancariaRequest Map<T>(CrearConfiguracionConciliacionBancariaCommand command)
+        {
+            var request = new CrearConfiguracionConciliacionBancariaRequest()
+            {
+                CalificadorTexto = command.CalificadorTexto,
+                ComercioId = command.ComercioId.ToString(),
+                CronExpresion = command.CronExpresion,
+                Delimitador = command.Delimitador,
+                EntidadFinancieraId = command.EntidadFinancieraId,
+                ExpresionJson = command.ExpresionJson,
+                Formato = command.Formato,
+                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado!.Value,
+                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina!.Value,
+                Periodicidad = command.Periodicidad,
+                TipoProcesiamiento = command.TipoProcesiamiento,
+                Campos = 
+                {
+                    command.Campos.Select(x => new CampoConfig
+                    {
+                        Id = x.Id!.Value,
+                        FormulaCampoOrigen = x.FormulaCampoOrigen,
+                        NombreCampoDestino = x.NombreCampoDestino,
+                        TipoCampoDestino = x.TipoCampoDestino
+                    })
+                }
+            };
+
+            return request;
+        }
+
+        /// <summary>
+        /// The filter mapping is repeated in the three listing overloads; a change to one should be
+        /// made in all three.
+        /// </summary>
+        public static ListarConciliacionesBancariasRequest Map<T>(ListarConciliacionesBancariasCommand command)
+        {
+            var request = new ListarConciliacionesBancariasRequest()
+            {
+                Skip = command.Skip,
+                SortBy = command.SortBy,
+                SortOrder = command.SortOrder,
+                Take = command.Take,
+                Filtros =
+                {
+                    command.Filtros.Select(x => new Filtro()
+                    {
+                        Campo = x.Campo,
+                        Operador = x.Operador,
+                        OperadorLogico = x.OperadorLogico,
+                        Valor = (Valor)x.Valor
+                    })
+                }
+            };
+            return request;
+        }
+
+        public static ListarConfiguracionesConciliacionBancariaRequest Map<T>(ListarConfiguracionesConciliacionBancariaCommand command)
+        {
+            var request = new ListarConfiguracionesConciliacionBancariaRequest()
+            {
+                Skip = command.Skip,
+                SortBy = command.SortBy,
+                SortOrder = command.SortOrder,
+                Take = command.Take,
+                Filtros =
+                {
+                    command.Filtros.Select(x => new Filtro()
+                    {
+                        Campo = x.Campo,
+                        Operador = x.Operador,
+                        OperadorLogico = x.OperadorLogico,
+                        Valor = (Valor)x.Valor
+                    })
+                }
+            };
+            return request;
+        }
+
+        public static ListarRegistrosConciliacionBancariaRequest Map<T>(ListarRegistrosConciliacionBancariaCommand command)
+        {
+            var request = new ListarRegistrosConciliacionBancariaRequest
+            {
+                ConciliacionId = command.ConciliacionId,
+                Skip = command.Skip,
+                SortBy = command.SortBy,
+                SortOrder = command.SortOrder,
+                Take = command.Take,
+                Filtros =
+                {
+                    command.Filtros.Select(x => new Filtro()
+                    {
+                        Campo = x.Campo,
+                        Operador = x.Operador,
+                        OperadorLogico = x.OperadorLogico,
+                        Valor = (Valor)x.Valor
+                    })
+                }
+            };
+
+            return request;
+        }
+
+        /// <summary>
+        /// Protobuf string fields reject null, so every optional text is replaced with an empty
+        /// string.
+        /// </summary>
+        public static RegistrarLineasConciliacionRequest Map<T>(RegistrarLineasCommand request)
+        {
+            // Select is lazy; the projection runs only when the repeated field below enumerates
+            // it.
+            var dtoMapeado = request.registrosConciliaciones.Select(x => new CrearRegistroConciliacionProto()
+            {
+                Indice = x.Indice,
+                FechaTransaccion = x.FechaTransaccion.ToString(),
+                NumeroProveedor = x.NumeroProveedor ?? string.Empty,
+                TipoTransaccion = x.TipoTransaccion ?? string.Empty,
+                Descripcion = x.Descripcion ?? string.Empty,
+                ClaveRecaudo = x.ClaveRecaudo ?? string.Empty,
+                Valor = (double)x.Valor,
+                Log = x.Log ?? string.Empty,
+                Estado = x.Estado ?? string.Empty
+            });
+
+            var request2 = new RegistrarLineasConciliacionRequest()
+            {
+                ConciliacionId = request.ConciliacionId,
+                TimeZoneId = request.TimeZoneId,
+                RegistrosConciliaciones =
+                {
+                    dtoMapeado
+                }
+            };
+            return request2;
+        }
+    }
+}
