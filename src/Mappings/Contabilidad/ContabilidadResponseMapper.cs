@@ -8,7 +8,7 @@ public static class ContabilidadResponseMapper
     /// If the totals arrive as floating-point values, the decimal cast throws OverflowException on
     /// NaN, infinity or values beyond decimal's range.
     /// </summary>
-    public static TransaccionBasicaDTO Map<T>(ServicioContabilidadGRPC.TransaccionBasicaResponse response, ITimeHelper timeZoneHelper) =>
+    public static TransaccionBasicaDTO Map<T>(this ServicioContabilidadGRPC.TransaccionBasicaResponse response, ITimeHelper timeZoneHelper) =>
       new()
         {
             Id = response.Id,
@@ -25,7 +25,7 @@ public static class ContabilidadResponseMapper
             TotalCreditos = (decimal)response.TotalCreditos,
         };
 
-    public static LineaTransaccionDTO Map<T>(ServicioContabilidadGRPC.LineasTransaccionResponse response, ITimeHelper timeZoneHelper) =>
+    public static LineaTransaccionDTO Map<T>(this ServicioContabilidadGRPC.LineasTransaccionResponse response, ITimeHelper timeZoneHelper) =>
      new()
      {
        Id = response.Id,
@@ -53,7 +53,7 @@ public static class ContabilidadResponseMapper
     /// Guid.Parse throws FormatException when JournalId is empty or malformed, so one bad journal
     /// fails the whole mapping.
     /// </summary>
-    public static DiarioDTO Map<T>(ServicioContabilidadGRPC.DiarioResponse response, ITimeHelper timeZoneHelper) =>
+    public static DiarioDTO Map<T>(this ServicioContabilidadGRPC.DiarioResponse response, ITimeHelper timeZoneHelper) =>
         new(
             response.Id,
             response.DefinicionId,
@@ -71,7 +71,7 @@ public static class ContabilidadResponseMapper
             response.IdentificacionDiario ?? string.Empty,
             response.MensajeError ?? string.Empty);
 
-    public static LineaDiarioDTO Map<T>(ServicioContabilidadGRPC.LineaDiarioResponse response) =>
+    public static LineaDiarioDTO Map<T>(this ServicioContabilidadGRPC.LineaDiarioResponse response) =>
         new()
         {
             Id = response.Id,
@@ -89,7 +89,7 @@ public static class ContabilidadResponseMapper
     /// Guid.Parse throws FormatException when JournalId is empty or malformed, so one bad
     /// definition fails the whole mapping.
     /// </summary>
-    public static DefinicionDTO Map<T>(ServicioContabilidadGRPC.DefinicionResponse response, bool mostrarLineas = false)
+    public static DefinicionDTO Map<T>(this ServicioContabilidadGRPC.DefinicionResponse response, bool mostrarLineas = false)
     {
         // Lines are mapped only when mostrarLineas is true; otherwise the result has an empty list
         // even if the response carries lines. The method group resolves to the
@@ -118,7 +118,7 @@ public static class ContabilidadResponseMapper
         );
     }
 
-    public static LineaDefinicionDTO Map<T>(ServicioContabilidadGRPC.LineaDefinicionResponse l) =>
+    public static LineaDefinicionDTO Map<T>(this ServicioContabilidadGRPC.LineaDefinicionResponse l) =>
         new(
             l.Id,
             l.Variable ?? string.Empty,
@@ -129,14 +129,14 @@ public static class ContabilidadResponseMapper
             l.TipoCuenta ?? string.Empty
         );
 
-    public static ObtenerTotalesDTO Map<T>(ServicioContabilidadGRPC.ObtenerTotalesResponse response)
+    public static ObtenerTotalesDTO Map<T>(this ServicioContabilidadGRPC.ObtenerTotalesResponse response)
     => new()
     {
         TotalCreditos = (decimal)response.TotalCreditos,
         TotalDebitos = (decimal)response.TotalDebitos,
     };
 
-    public static LineaDefinicionCalculadaDTO Map<T>(ServicioContabilidadGRPC.TransaccionPorTipoResponse response) =>
+    public static LineaDefinicionCalculadaDTO Map<T>(this ServicioContabilidadGRPC.TransaccionPorTipoResponse response) =>
         new()
         {
             DefinicionId = response.DefinicionId,
@@ -145,7 +145,7 @@ public static class ContabilidadResponseMapper
             Debitos = (decimal)response.TotalDebitos,
         };
 
-    public static DiarioEnviadoDTO Map<T>(ServicioContabilidadGRPC.EnviarDiarioResponse response) =>
+    public static DiarioEnviadoDTO Map<T>(this ServicioContabilidadGRPC.EnviarDiarioResponse response) =>
         new()
         {
             DiarioId = response.DiarioId,
@@ -155,7 +155,7 @@ public static class ContabilidadResponseMapper
             CantidadError = response.CantidadError
         };
 
-    public static IEnumerable<DiarioBasicoDTO> Map<T>(ServicioContabilidadGRPC.ObtenerDiariosPendientesResponse response)
+    public static IEnumerable<DiarioBasicoDTO> Map<T>(this ServicioContabilidadGRPC.ObtenerDiariosPendientesResponse response)
     {
         // A missing or empty list yields an empty result, never null. The result is materialized
         // so callers can enumerate it more than once.

@@ -133,7 +133,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad
             var response = await _servicioContabilidadClient.ListarDefinicionesAsync(request);
             // The list view maps definitions without their lines. ObtenerDefinicion is the call
             // that includes them.
-            var definiciones = response.Definiciones.Select(d => d.Map<DefinicionDTO>(incluirLineas: false));
+            var definiciones = response.Definiciones.Select(d => d.Map<DefinicionDTO>(mostrarLineas: false));
 
             return new ResultadoPaginadoDTO<DefinicionDTO>(response.Cantidad, definiciones);
         }
@@ -147,7 +147,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad
             };
 
             var response = await _servicioContabilidadClient.ObtenerDefinicionAsync(request);
-            return response.Map<DefinicionDTO>(incluirLineas: true);
+            return response.Map<DefinicionDTO>(mostrarLineas: true);
         }
 
         public async Task<ObtenerTotalesDTO> ObtenerTotalesTransaccion(long definicionId, string estado, DateTime? fechaInicio, DateTime? fechaFin)

@@ -1,7 +1,6 @@
 using Valvidor.Financiero.ClienteGrpc.Command.Contabilidad;
 using Valvidor.Financiero.ClienteGrpc.DTO;
 using Valvidor.Financiero.ClienteGrpc.DTO.Contabilidad;
-using Valvidor.Financiero.ClienteGrpc.Queries.Contabilidad;
 using Valvidor.Financiero.ServicioContabilidadGRPC;
 using DefinicionDTO = Valvidor.Financiero.ClienteGrpc.DTO.Contabilidad.DefinicionDTO;
 using DefinicionResponse = Valvidor.Financiero.ServicioContabilidadGRPC.DefinicionResponse;

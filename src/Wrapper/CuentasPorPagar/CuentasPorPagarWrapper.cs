@@ -9,25 +9,6 @@ using Valvidor.Financiero.CuentaPorPagarGRPC;
 namespace Valvidor.Financiero.ClienteGrpc.Wrapper.CuentasPorPagar;
 
 
-/// <summary>
-/// Async facade over the accounts-payable gRPC client. The Guid ids are sent as strings.
-/// </summary>
-public interface ICuentasPorPagarClienteWrapper
-{
-    /// <summary>
-    /// The tuple holds the generated file's path first and its file name second.
-    /// </summary>
-    Task<Tuple<string, string>> GenerarArchivoCuentaPorPagar(int entidadFinancieraId);
-    Task<Tuple<string, string>> GenerarArchivoCuentaPorPagarPorIds(IEnumerable<Guid> cuentasPorPagarIds, int entidadFinancieraId);
-    Task<ListarCuentasPorPagarDTO> ListarCuentasPorPagar(int? Skip, int? Take, string EstadoFinanciero);
-    Task<ListarCuentasPorPagarDTO> ListarCuentasPorPagarPorConsignacion(int? Skip, int? Take, Guid ConsignacionId);
-    Task<CuentaPorPagarDetalleDTO> ObtenerCuentaPorPagar(Guid CuentaPorPagarId);
-    Task<ListarConsignacionesDTO> ListarConsignaciones(int? Skip, int? Take, string EstadoConsignacion);
-    Task<int> ObtenerNumeroPedidoAchAsync();
-    Task<FileDataDTO> ObtenerCsvCuentasPorPagar();
-
-}
-
 public class CuentasPorPagarClienteWrapper : ICuentasPorPagarClienteWrapper
 {
     private readonly ServicioCuentaPorPagar.ServicioCuentaPorPagarClient _servicioCuentaPorPagarClient;

@@ -11,6 +11,9 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.CuentasPorPagar
         Task<CuentaPorPagarDetalleDTO> ObtenerCuentaPorPagar(Guid CuentaPorPagarId);
         Task<ListarCuentasPorPagarDTO> ListarCuentasPorPagar(int? Skip, int? Take, string EstadoFinanciero);
         Task<ListarCuentasPorPagarDTO> ListarCuentasPorPagarPorConsignacion(int? Skip, int? Take, Guid ConsignacionId);
+        /// <summary>
+        /// The tuple holds the generated file's path first and its file name second.
+        /// </summary>
         Task<Tuple<string, string>> GenerarArchivoCuentaPorPagar(int entidadFinancieraId);
         Task<Tuple<string, string>> GenerarArchivoCuentaPorPagarPorIds(IEnumerable<Guid> cuentasPorPagarIds, int entidadFinancieraId);
         Task<ListarConsignacionesDTO> ListarConsignaciones(int? Skip, int? Take, string EstadoConsignacion);

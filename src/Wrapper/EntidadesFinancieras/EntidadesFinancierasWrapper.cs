@@ -7,22 +7,6 @@ using Valvidor.Financiero.EntidadFinancieraGRPC;
 namespace Valvidor.Financiero.ClienteGrpc.Wrapper.EntidadesFinancieras;
 
 /// <summary>
-/// Thin async facade over the financial-institution gRPC client that translates between DTOs and
-/// protobuf messages.
-/// </summary>
-public interface IEntidadesFinancierasClienteWrapper
-{
-    Task<CrearEntidadFinancieraDTO> CrearEntidadFinanciera(EntidadFinancieraDTO entidadFinanciera);
-    Task<EntidadFinancieraDTO> ObtenerEntidadFinanciera(string codigo);
-    Task<EntidadFinancieraConMapeoCamposDTO> ObtenerMapeoCampos(string codigo);
-    Task<bool> ActualizarConfiguracionACH(ConfiguracionACHDTO configuracionACHDTO);
-    Task<bool> CrearConfiguracionACH(ConfiguracionACHDTO configuracionAch);
-    Task<ConfiguracionACHDTO> ObtenerConfiguracionACH(int configuracionId);
-    Task<ConfiguracionACHDTO> ObtenerConfiguracionACHPorEntidadFinancieraId(int entidadFinancieraId);
-
-}
-
-/// <summary>
 /// Holds no state beyond the injected client; gRPC failures surface as exceptions from the awaited
 /// calls.
 /// </summary>
