@@ -24,38 +24,42 @@ public static class ServiceCollectionExtensions
 {
     public static IServiceCollection AddConciliacionServiceClient(this IServiceCollection services, string serviceUrl)
     {
+        // new Uri throws when serviceUrl is null or not an absolute URI, so a bad address
+        // fails here rather than on the first call.
+        var address = new Uri(serviceUrl);
         services.AddGrpcClient<ServicioConciliacion.ServicioConciliacionClient>("ServicioConciliacion_Financiero", options =>
         {
-            // new Uri throws when serviceUrl is null or not an absolute URI, so a bad address
-            // fails here rather than on the first call.
-            options.Address = new Uri(serviceUrl);
+            options.Address = address;
         });
         services.AddScoped<IConciliacionClienteWrapper, ConciliacionClienteWrapper>();
         return services;
     }
     public static IServiceCollection AddCuentasPorPagarServiceClient(this IServiceCollection services, string serviceUrl)
     {
+        var address = new Uri(serviceUrl);
         services.AddGrpcClient<ServicioCuentaPorPagar.ServicioCuentaPorPagarClient>("ServicioCuentaPorPagar_Financiero", options =>
         {
-            options.Address = new Uri(serviceUrl);
+            options.Address = address;
         });
         services.AddScoped<ICuentasPorPagarClienteWrapper, CuentasPorPagarClienteWrapper>();
         return services;
     }
     public static IServiceCollection AddEntidadesServiceClient(this IServiceCollection services, string serviceUrl)
     {
+        var address = new Uri(serviceUrl);
         services.AddGrpcClient<ServicioEntidadFinanciera.ServicioEntidadFinancieraClient>("ServicioEntidadFinanciera_Financiero", options =>
         {
-            options.Address = new Uri(serviceUrl);
+            options.Address = address;
         });
         services.AddScoped<IEntidadesFinancierasClienteWrapper, EntidadesFinancierasClienteWrapper>();
         return services;
     }
     public static IServiceCollection AddFacturacionServiceClient(this IServiceCollection services, string serviceUrl)
     {
+        var address = new Uri(serviceUrl);
         services.AddGrpcClient<ServicioFacturacion.ServicioFacturacionClient>("ServicioFacturacion_Financiero", options =>
         {
-            options.Address = new Uri(serviceUrl);
+            options.Address = address;
         });
         services.AddScoped<IFacturacionClienteWrapper, FacturacionClienteWrapper>();
         return services;
@@ -67,9 +71,10 @@ public static class ServiceCollectionExtensions
     /// </summary>
     public static IServiceCollection AddContabilidadServiceClient(this IServiceCollection services, string serviceUrl, string timeZoneId = "America/Panama")
     {
+        var address = new Uri(serviceUrl);
         services.AddGrpcClient<ServicioContabilidad.ServicioContabilidadClient>("ServicioContabilidad_Financiero", options =>
         {
-            options.Address = new Uri(serviceUrl);
+            options.Address = address;
         });
 
 
