@@ -8,6 +8,7 @@ using Valvidor.Financiero.ClienteGrpc.DTO.EntidadesFinancieras;
 using Valvidor.Financiero.ClienteGrpc.Enums;
 using Valvidor.Financiero.ClienteGrpc.ValueObject;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion;
+using Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.EntidadesFinancieras;
 
 if (args.Length != 1)
@@ -19,6 +20,7 @@ if (args.Length != 1)
 using var proveedor = new ServiceCollection()
     .AddEntidadesServiceClient(args[0])
     .AddConciliacionServiceClient(args[0])
+    .AddContabilidadServiceClient(args[0], "America/Panama")
     .BuildServiceProvider();
 var entidades = proveedor.GetRequiredService<IEntidadesFinancierasClienteWrapper>();
 var conciliacion = proveedor.GetRequiredService<IConciliacionClienteWrapper>();
@@ -60,4 +62,10 @@ var leida = await conciliacion.ObtenerConciliacionBancariaPorOrquestacionId(ejec
 Console.WriteLine($"Conciliación {leida.Id} ({leida.Estado}) de {leida.Configuracion.NombreEntidad}: {lineas.TotalRegistros} líneas, {pendientes.TotalRegistros} pendiente(s)");
 foreach (var linea in pendientes.Registros)
     Console.WriteLine($"  Línea {linea.IndiceLinea}: {linea.NumeroProveedor} {linea.Valor} {linea.Estado}");
+
+var contabilidad = proveedor.GetRequiredService<IContabilidadClienteWrapper>();
+var porTipo = await contabilidad.ObtenerListaTransaccionesPorTipo(new DateTime(2024, 3, 1, 0, 0, 0, DateTimeKind.Utc), new DateTime(2024, 3, 31, 23, 59, 59, DateTimeKind.Utc));
+Console.WriteLine("Transacciones pendientes de marzo de 2024 por definición:");
+foreach (var tipo in porTipo.Registros)
+    Console.WriteLine($"  {tipo.DefinicionNombre}: débitos {tipo.Debitos}, créditos {tipo.Creditos}");
 return 0;

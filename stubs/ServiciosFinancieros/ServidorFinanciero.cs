@@ -18,10 +18,12 @@ public static class ServidorFinanciero
         builder.Services.AddGrpc();
         builder.Services.AddSingleton<EntidadFinancieraServicio>();
         builder.Services.AddSingleton<ConciliacionServicio>();
+        builder.Services.AddSingleton<ContabilidadServicio>();
 
         var app = builder.Build();
         app.MapGrpcService<EntidadFinancieraServicio>();
         app.MapGrpcService<ConciliacionServicio>();
+        app.MapGrpcService<ContabilidadServicio>();
         return app;
     }
 }
