@@ -3,13 +3,17 @@
 using Microsoft.Extensions.DependencyInjection;
 using Valvidor.Financiero.ClienteGrpc;
 using Valvidor.Financiero.ClienteGrpc.Command.Conciliacion;
+using Valvidor.Financiero.ClienteGrpc.Command.Facturacion;
 using Valvidor.Financiero.ClienteGrpc.DTO.Conciliacion;
 using Valvidor.Financiero.ClienteGrpc.DTO.EntidadesFinancieras;
 using Valvidor.Financiero.ClienteGrpc.Enums;
+using Valvidor.Financiero.ClienteGrpc.Enums.Facturacion;
 using Valvidor.Financiero.ClienteGrpc.ValueObject;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad;
+using Valvidor.Financiero.ClienteGrpc.Wrapper.CuentasPorPagar;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.EntidadesFinancieras;
+using Valvidor.Financiero.ClienteGrpc.Wrapper.Facturacion;
 
 if (args.Length != 1)
 {
@@ -21,6 +25,8 @@ using var proveedor = new ServiceCollection()
     .AddEntidadesServiceClient(args[0])
     .AddConciliacionServiceClient(args[0])
     .AddContabilidadServiceClient(args[0], "America/Panama")
+    .AddCuentasPorPagarServiceClient(args[0])
+    .AddFacturacionServiceClient(args[0])
     .BuildServiceProvider();
 var entidades = proveedor.GetRequiredService<IEntidadesFinancierasClienteWrapper>();
 var conciliacion = proveedor.GetRequiredService<IConciliacionClienteWrapper>();
@@ -68,4 +74,51 @@ var porTipo = await contabilidad.ObtenerListaTransaccionesPorTipo(new DateTime(2
 Console.WriteLine("Transacciones pendientes de marzo de 2024 por definición:");
 foreach (var tipo in porTipo.Registros)
     Console.WriteLine($"  {tipo.DefinicionNombre}: débitos {tipo.Debitos}, créditos {tipo.Creditos}");
+
+await entidades.CrearConfiguracionACH(new ConfiguracionACHDTO
+{
+    EntidadFinancieraId = entidad.Id, Delimitador = ",", RetornoDeCarro = "\n", RutaArchivo = "ach", TipoArchivo = "csv", TipoFormato = "delimitado",
+    Encabezado = [new() { Etiqueta = "Pedido", Tipo = "texto", Variable = "NumeroPedido", Formula = "", Orden = 1 }],
+    Cuerpo =
+    [
+        new() { Etiqueta = "Cuenta", Tipo = "texto", Variable = "NumeroDeCuenta", Formula = "", Orden = 1 },
+        new() { Etiqueta = "Titular", Tipo = "texto", Variable = "TitularCuenta", Formula = "", Orden = 2 },
+        new() { Etiqueta = "Valor", Tipo = "decimal", Variable = "ValorTotal", Formula = "", Orden = 3 }
+    ],
+    PiePagina = [new() { Etiqueta = "Total", Tipo = "decimal", Variable = "Total", Formula = "", Orden = 1 }]
+});
+var cuentasPorPagar = proveedor.GetRequiredService<ICuentasPorPagarClienteWrapper>();
+var cuentas = await cuentasPorPagar.ListarCuentasPorPagar(0, 3, "");
+var (ruta, nombre) = await cuentasPorPagar.GenerarArchivoCuentaPorPagarPorIds(cuentas.Cuentas.Select(c => c.Id), entidad.Id);
+Console.WriteLine($"Archivo de pago {nombre}:");
+Console.Write(File.ReadAllText(ruta));
+
+var facturacion = proveedor.GetRequiredService<IFacturacionClienteWrapper>();
+var impuestos = await facturacion.CalcularImpuestos(new CalcularImpuestosCommand
+{
+    TipoCliente = nameof(TipoClienteEnum.ConsumidorFinal),
+    Productos = [new CalcularImpuestosProductosCommand { TipoProducto = "Servicio", ValorBruto = 2 * 45m }]
+});
+var facturaId = await facturacion.CrearFactura(new CrearFacturaCommand
+{
+    Emisor = new() { Nombre = "Valvidor", Nit = "155-1-2024", Direccion = "Calle 50", Telefono = "300-0000", RegimenFiscal = "Ordinario" },
+    Cliente = new()
+    {
+        Nombre = "Ana Pérez", Direccion = "Avenida Balboa", Identificacion = "8-123-456", TipoDocumento = TipoDocumentoClienteEnum.NumeroTributario,
+        Email = "ana@correo.pa", Telefono = "6000-0000", TipoCliente = TipoClienteEnum.ConsumidorFinal, TipoContribuyente = TipoContribuyenteEnum.Natural,
+        DigitoVerificadorRuc = "12", RazonSocial = "Ana Pérez", EsExtranjero = false, Distrito = "Panamá", Provincia = "Panamá",
+        Corregimiento = "Bella Vista", CodigoUbicacion = "8-8-7", Pais = "PA"
+    },
+    Moneda = TipoMonedaEnum.USD,
+    TipoFactura = TipoFacturaEnum.FacturaOperacionInterna,
+    Productos =
+    [
+        new() { CodigoProducto = "SRV-1", NombreProducto = "Mantenimiento", Descripcion = "Mantenimiento mensual", Cantidad = 2, MedidadUnidad = "und",
+                PrecioUnitario = 45m, TotalImpuestos = impuestos.ValorImpuesto, TasaImpuestos = impuestos.ValorImpuesto / impuestos.ValorBruto, Intereses = [] }
+    ],
+    Metadata = new() { ["metodoPago"] = "Transferencia" }
+});
+var factura = await facturacion.ObtenerFacturaPorId(facturaId);
+Console.WriteLine($"Factura {factura.Id} ({factura.EstadoFactura}) para {factura.NombreCliente}: bruto {factura.TotalBruto}, impuestos {factura.TotalImpuestos} " +
+    $"({string.Join(", ", impuestos.ListaImpuestosAplicados.Select(i => $"{i.Nombre} {i.Valor}"))}), total {factura.Total}");
 return 0;

@@ -12,7 +12,7 @@ public static class Consulta
     /// <summary>
     /// Filters (EQ, all of them joined with AND), sorts by one field and pages the items. Fields
     /// are named as in the message, in snake_case, camelCase or PascalCase. A take of zero or less
-    /// returns everything after skip.
+    /// means all.
     /// </summary>
     public static (int Total, List<T> Pagina) Listar<T>(IEnumerable<T> items, IEnumerable<Filtro> filtros,
         string sortBy, string sortOrder, int skip, int take) where T : IMessage<T>, new()
@@ -41,8 +41,16 @@ public static class Consulta
         }
 
         var lista = items.ToList();
-        var pagina = lista.Skip(Math.Max(skip, 0));
-        return (lista.Count, (take > 0 ? pagina.Take(take) : pagina).ToList());
+        return (lista.Count, Pagina(lista, skip, take).ToList());
+    }
+
+    /// <summary>
+    /// The items after skip, at most take of them; a take of zero or less means all.
+    /// </summary>
+    public static IEnumerable<T> Pagina<T>(IEnumerable<T> items, int skip, int take)
+    {
+        var resto = items.Skip(Math.Max(skip, 0));
+        return take > 0 ? resto.Take(take) : resto;
     }
 
     private static FieldDescriptor Campo(MessageDescriptor descriptor, string nombre) =>

@@ -110,7 +110,7 @@ public class ContabilidadServicio : ServicioContabilidad.ServicioContabilidadBas
         lock (_candado)
         {
             var respuesta = new ListarDefinicionesResponse { Cantidad = _definiciones.Count };
-            respuesta.Definiciones.AddRange(Pagina(_definiciones.Values.OrderBy(d => d.Id), request.Skip, request.Take).Select(d => d.Clone()));
+            respuesta.Definiciones.AddRange(Consulta.Pagina(_definiciones.Values.OrderBy(d => d.Id), request.Skip, request.Take).Select(d => d.Clone()));
             return Task.FromResult(respuesta);
         }
     }
@@ -145,7 +145,7 @@ public class ContabilidadServicio : ServicioContabilidad.ServicioContabilidadBas
         {
             var enEstado = _transacciones.Where(t => t.Estado == request.Estado).ToList();
             var respuesta = new ObtenerTransaccionesPorEstadoResponse { Cantidad = enEstado.Count };
-            respuesta.Transacciones.AddRange(Pagina(enEstado, request.Skip, request.Take).Select(t => t.Datos.Clone()));
+            respuesta.Transacciones.AddRange(Consulta.Pagina(enEstado, request.Skip, request.Take).Select(t => t.Datos.Clone()));
             return Task.FromResult(respuesta);
         }
     }
@@ -289,7 +289,7 @@ public class ContabilidadServicio : ServicioContabilidad.ServicioContabilidadBas
         {
             var enEstado = _diarios.Where(d => d.Datos.Estado == request.Estado).ToList();
             var respuesta = new ObtenerDiariosResponse { Total = enEstado.Count };
-            respuesta.Diarios.AddRange(Pagina(enEstado, request.Skip, request.Take).Select(d => d.Datos.Clone()));
+            respuesta.Diarios.AddRange(Consulta.Pagina(enEstado, request.Skip, request.Take).Select(d => d.Datos.Clone()));
             return Task.FromResult(respuesta);
         }
     }
@@ -300,7 +300,7 @@ public class ContabilidadServicio : ServicioContabilidad.ServicioContabilidadBas
         {
             var diario = DiarioPorId(request.DiarioId);
             var respuesta = new ObtenerLineasDiarioResponse { Cantidad = diario.Lineas.Count };
-            respuesta.LineasDiario.AddRange(Pagina(diario.Lineas, request.Skip, request.Take).Select(l => l.Clone()));
+            respuesta.LineasDiario.AddRange(Consulta.Pagina(diario.Lineas, request.Skip, request.Take).Select(l => l.Clone()));
             return Task.FromResult(respuesta);
         }
     }
@@ -434,10 +434,7 @@ public class ContabilidadServicio : ServicioContabilidad.ServicioContabilidadBas
             return linea;
         })).ToList();
         var respuesta = new ObtenerLineasTransaccionResponse { Cantidad = lineas.Count };
-        respuesta.LineasTransaccion.AddRange(Pagina(lineas, skip, take));
+        respuesta.LineasTransaccion.AddRange(Consulta.Pagina(lineas, skip, take));
         return respuesta;
     }
-
-    private static IEnumerable<T> Pagina<T>(IEnumerable<T> items, int skip, int take) =>
-        take > 0 ? items.Skip(skip).Take(take) : items.Skip(skip);
 }

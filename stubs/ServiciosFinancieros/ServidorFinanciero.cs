@@ -19,11 +19,15 @@ public static class ServidorFinanciero
         builder.Services.AddSingleton<EntidadFinancieraServicio>();
         builder.Services.AddSingleton<ConciliacionServicio>();
         builder.Services.AddSingleton<ContabilidadServicio>();
+        builder.Services.AddSingleton<CuentaPorPagarServicio>();
+        builder.Services.AddSingleton<FacturacionServicio>();
 
         var app = builder.Build();
         app.MapGrpcService<EntidadFinancieraServicio>();
         app.MapGrpcService<ConciliacionServicio>();
         app.MapGrpcService<ContabilidadServicio>();
+        app.MapGrpcService<CuentaPorPagarServicio>();
+        app.MapGrpcService<FacturacionServicio>();
         return app;
     }
 }
