@@ -1,3 +1,4 @@
+using Google.Protobuf.Reflection;
 using Microsoft.Extensions.DependencyInjection;
 using Valvidor.Financiero.ClienteGrpc.Factory;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion;
@@ -6,6 +7,8 @@ using Valvidor.Financiero.ClienteGrpc.Wrapper.CuentasPorPagar;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.EntidadesFinancieras;
 using Valvidor.Financiero.ClienteGrpc.Wrapper.Facturacion;
 using Valvidor.Financiero.EntidadFinancieraGRPC;
+using Valvidor.Financiero.ServicioConciliacionGRPC;
+using Valvidor.Financiero.ServicioContabilidadGRPC;
 
 namespace Valvidor.Financiero.ClienteGrpc.Tests;
 
@@ -44,6 +47,15 @@ public class RegistroTests(ServidorFixture servidor)
         Assert.Throws<UriFormatException>(() => servicios.AddCuentasPorPagarServiceClient("sin-esquema"));
         Assert.Throws<UriFormatException>(() => servicios.AddEntidadesServiceClient("sin-esquema"));
         Assert.Throws<UriFormatException>(() => servicios.AddFacturacionServiceClient("sin-esquema"));
+    }
+
+    [Fact]
+    public void LosDescriptoresComprometidosSeUnenALosMensajesGenerados()
+    {
+        Assert.Equal(17, ServicioConciliacion.Descriptor.Methods.Count);
+        Assert.Equal(typeof(TransaccionBasicaResponse),
+            ContabilidadResponseReflection.Descriptor.FindTypeByName<MessageDescriptor>("TransaccionBasicaResponse").ClrType);
+        Assert.Equal("{ \"id\": 3, \"journalId\": \"J-1\" }", new DefinicionResponse { Id = 3, JournalId = "J-1" }.ToString());
     }
 
     [Fact]
