@@ -62,6 +62,7 @@ public class ConciliacionTests(ServidorFixture servidor)
         {
             ConciliacionId = (int)creada.Id, Documento = new MemoryStream(Encoding.UTF8.GetBytes("fecha;valor\n")), Extension = "csv", Usuario = "ana"
         }));
+        await _conciliacion.RegistrarLineas(new RegistrarLineasCommand(creada.Id, "America/Panama", [Linea(1, 10m), Linea(2, 20m)]));
         Assert.True(await _conciliacion.ConciliacionSinTransacciones(new SinTransaccionesCommand((int)otra.Id, "luis")));
         Assert.True(await _conciliacion.FinalizarConciliacionBancaria(ejecucion));
         var porId = await _conciliacion.ObtenerConciliacionBancariaPorId((int)creada.Id);
@@ -75,6 +76,7 @@ public class ConciliacionTests(ServidorFixture servidor)
         Assert.Contains(pendientes.Registros, c => c.Id == creada.Id);
         Assert.Equal(("Finalizada", ejecucion + ".csv", "ana", entidad), (porId.Estado, porId.NombreArchivo, porId.UsuarioCargoArchivo, porId.EntidadFinancieraId));
         Assert.Equal(codigo, porId.Configuracion.CodigoEntidad);
+        Assert.Equal(2, porId.CantidadRegistros);
         Assert.NotEqual(DateTime.MinValue, porId.FechaCargueArchivo);
         Assert.NotEqual(DateTime.MinValue, porId.FechaFinalizacionEjecucion);
         Assert.Equal(("SinTransacciones", otra.Id), (porEjecucion.Estado, porEjecucion.Id));

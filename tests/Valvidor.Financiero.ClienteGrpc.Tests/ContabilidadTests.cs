@@ -44,6 +44,7 @@ public class ContabilidadTests : IAsyncLifetime
 
         Assert.Equal("Borrador", creada.Estado);
         Assert.Equal(("Recaudos ACH", "Activo", "Agrupada", "Recaudo"), (actualizada.Nombre, actualizada.Estado, actualizada.TipoContalizacion, actualizada.TipoEvento));
+        Assert.Equal("RA-", actualizada.Prefijo);
         Assert.Equal((journalId, "RA-"), (obtenida.JournalId, obtenida.Prefijo));
         Assert.Equal(["1105:Debito", "1305:Credito"], obtenida.Lineas.Select(l => $"{l.CuentaExpresion}:{l.Naturaleza}"));
         Assert.Equal(3, listadas.TotalRegistros);

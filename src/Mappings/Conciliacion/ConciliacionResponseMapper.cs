@@ -141,6 +141,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 MensajeError = response.MensajeError,
                 NombreArchivo = response.NombreArchivo,
                 UsuarioCargoArchivo = response.UsuarioCargoArchivo,
+                CantidadRegistros = response.CantidadRegistros,
                 Configuracion = response.EntidadFinanciera is not null && response.EntidadFinanciera.ConfiguracionConciliacion is not null ? Map<ConfiguracionConciliacionBancariaDTO>(response.EntidadFinanciera.ConfiguracionConciliacion) : null
             };
         }

@@ -315,6 +315,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad
                 JournalId = result.JournalId,
                 DescripcionDiario = result.DescripcionDiario,
                 IdentificacionDiario = result.IdentificacionDiario,
+                Prefijo = result.Prefijo,
                 TipoContalizacion = result.TipoContalizacion,
                 VariableIdentificador1 = result.VariableIdentificador1,
                 VariableIdentificador2 = result.VariableIdentificador2,
