@@ -63,9 +63,8 @@ await conciliacion.RegistrarLineas(new RegistrarLineasCommand(creada.Id, "Americ
 ]));
 await conciliacion.ActualizarEstadoLineaConciliacion(creada.Id, 1, nameof(EstadoRegistroConciliacionEnum.MontosCuadran), "Montos iguales");
 var pendientes = await conciliacion.ObtenerRegistroConciliacionesPendientes(0, 10, ejecucion);
-var lineas = await conciliacion.ListarRegistrosConciliacionBancaria(new ListarRegistrosConciliacionBancariaCommand { ConciliacionId = (int)creada.Id, Filtros = [] });
 var leida = await conciliacion.ObtenerConciliacionBancariaPorOrquestacionId(ejecucion);
-Console.WriteLine($"Conciliación {leida.Id} ({leida.Estado}) de {leida.Configuracion.NombreEntidad}: {lineas.TotalRegistros} líneas, {pendientes.TotalRegistros} pendiente(s)");
+Console.WriteLine($"Conciliación {leida.Id} ({leida.Estado}) de {leida.Configuracion.NombreEntidad}: {leida.CantidadRegistros} líneas, {pendientes.TotalRegistros} pendiente(s)");
 foreach (var linea in pendientes.Registros)
     Console.WriteLine($"  Línea {linea.IndiceLinea}: {linea.NumeroProveedor} {linea.Valor} {linea.Estado}");
 
