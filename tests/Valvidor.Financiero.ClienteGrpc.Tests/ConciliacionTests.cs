@@ -22,11 +22,11 @@ public class ConciliacionTests(ServidorFixture servidor)
         var comercio = Guid.NewGuid();
 
         var idA = await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadA, comercio));
-        await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadB, Guid.NewGuid()));
+        await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadB, Guid.NewGuid()) with { Campos = [Campo(null, "Fecha")] });
         Assert.Equal(idA, await _conciliacion.ActualizarConfiguracionConciliacionBancaria(new ActualizarConfiguracionConciliacionBancariaCommand(
-            idA, entidadA, 2, 3, 1, "|", "'", "", "{}", 2, 1, comercio, "vacío", [Campo(7, "Referencia")])));
+            idA, entidadA, 2, 3, 1, "|", "'", "", "{}", 2, 1, comercio, "vacío", [Campo(7, "Referencia"), Campo(null, "Nuevo")])));
         Assert.True(await _conciliacion.ActualizarCamposConciliacionBancaria(new ActualizarCamposConciliacionBancariaCommand(
-            entidadA, [Campo(8, "Valor"), Campo(9, "Fecha")])));
+            entidadA, [Campo(8, "Valor"), Campo(9, "Fecha"), Campo(null, "Nuevo")])));
         var obtenida = await _conciliacion.ObtenerConfiguracionConciliacionBancaria(entidadA);
         var filtrada = await _conciliacion.ListarConfiguracionesConciliacionBancaria(new ListarConfiguracionesConciliacionBancariaCommand
         {
@@ -40,7 +40,7 @@ public class ConciliacionTests(ServidorFixture servidor)
 
         Assert.Equal((idA, entidadA, codigoA, "|", 2, comercio, "vacío"),
             (obtenida.Id, obtenida.EntidadFinancieraId, obtenida.Codigo, obtenida.Delimitador, obtenida.NumeroDeLineasDeEncabezado, obtenida.ComercioId, obtenida.CondicionIgnorarRegistro));
-        Assert.Equal([8, 9], obtenida.Campos.Select(c => c.Id));
+        Assert.Equal([8, 9, 0], obtenida.Campos.Select(c => c.Id));
         var soloB = Assert.Single(filtrada.Resultado!.Registros);
         Assert.Equal((codigoB, $"Banco {codigoB}", "Activo", ";"), (soloB.CodigoEntidad, soloB.NombreEntidad, soloB.EstadoEntidad, soloB.Delimitador));
         Assert.True(pagina.Resultado!.TotalRegistros >= 2);
@@ -124,7 +124,7 @@ public class ConciliacionTests(ServidorFixture servidor)
         Campos = [Campo(1, "Valor")]
     };
 
-    private static CampoConfig Campo(int id, string nombre) =>
+    private static CampoConfig Campo(int? id, string nombre) =>
         new() { Id = id, NombreCampoDestino = nombre, TipoCampoDestino = "texto", FormulaCampoOrigen = $"col{id}" };
 
     private static CrearLineaConciliacionBancariaDTO Linea(int indice, decimal valor) => new()

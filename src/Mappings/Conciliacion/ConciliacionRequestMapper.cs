@@ -12,8 +12,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
     public class ConciliacionRequestMapper
     {
         /// <summary>
-        /// Every field entry must carry an Id; an entry with a null Id throws
-        /// InvalidOperationException from .Value before any request is built.
+        /// A field entry with no Id yet, as a new field has, is sent with Id 0.
         /// </summary>
         public static ActualizarCamposConciliacionBancariaRequest Map<T>(ActualizarCamposConciliacionBancariaCommand command)
         {
@@ -24,7 +23,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 {
                     command.Campos.Select(x => new CampoConfig
                     {
-                        Id = x.Id!.Value,
+                        Id = x.Id ?? 0,
                         FormulaCampoOrigen = x.FormulaCampoOrigen,
                         NombreCampoDestino = x.NombreCampoDestino,
                         TipoCampoDestino = x.TipoCampoDestino
@@ -58,7 +57,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 {
                     command.Campos.Select(x => new CampoConfig
                     {
-                        Id = x.Id!.Value,
+                        Id = x.Id ?? 0,
                         FormulaCampoOrigen = x.FormulaCampoOrigen,
                         NombreCampoDestino = x.NombreCampoDestino,
                         TipoCampoDestino = x.TipoCampoDestino
@@ -117,7 +116,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 {
                     command.Campos.Select(x => new CampoConfig
                     {
-                        Id = x.Id!.Value,
+                        Id = x.Id ?? 0,
                         FormulaCampoOrigen = x.FormulaCampoOrigen,
                         NombreCampoDestino = x.NombreCampoDestino,
                         TipoCampoDestino = x.TipoCampoDestino
