@@ -24,7 +24,7 @@ public class ConciliacionTests(ServidorFixture servidor)
         var idA = await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadA, comercio));
         await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadB, Guid.NewGuid()) with { Campos = [Campo(null, "Fecha")] });
         Assert.Equal(idA, await _conciliacion.ActualizarConfiguracionConciliacionBancaria(new ActualizarConfiguracionConciliacionBancariaCommand(
-            idA, entidadA, 2, 3, 1, "|", "'", "", "{}", 2, 1, comercio, "vacío", [Campo(7, "Referencia"), Campo(null, "Nuevo")])));
+            idA, entidadA, 2, 3, 1, "|", "'", "0 7 * * 1-5", "{}", 2, 1, comercio, "vacío", [Campo(7, "Referencia"), Campo(null, "Nuevo")])));
         Assert.True(await _conciliacion.ActualizarCamposConciliacionBancaria(new ActualizarCamposConciliacionBancariaCommand(
             entidadA, [Campo(8, "Valor"), Campo(9, "Fecha"), Campo(null, "Nuevo")])));
         var obtenida = await _conciliacion.ObtenerConfiguracionConciliacionBancaria(entidadA);
@@ -38,8 +38,8 @@ public class ConciliacionTests(ServidorFixture servidor)
             Filtros = [], SortBy = "id", SortOrder = "desc", Skip = 1, Take = 1
         });
 
-        Assert.Equal((idA, entidadA, codigoA, "|", 2, comercio, "vacío"),
-            (obtenida.Id, obtenida.EntidadFinancieraId, obtenida.Codigo, obtenida.Delimitador, obtenida.NumeroDeLineasDeEncabezado, obtenida.ComercioId, obtenida.CondicionIgnorarRegistro));
+        Assert.Equal((idA, entidadA, codigoA, "|", "0 7 * * 1-5", 2, comercio, "vacío"),
+            (obtenida.Id, obtenida.EntidadFinancieraId, obtenida.Codigo, obtenida.Delimitador, obtenida.CronExpresion, obtenida.NumeroDeLineasDeEncabezado, obtenida.ComercioId, obtenida.CondicionIgnorarRegistro));
         Assert.Equal([8, 9, 0], obtenida.Campos.Select(c => c.Id));
         var soloB = Assert.Single(filtrada.Resultado!.Registros);
         Assert.Equal((codigoB, $"Banco {codigoB}", "Activo", ";"), (soloB.CodigoEntidad, soloB.NombreEntidad, soloB.EstadoEntidad, soloB.Delimitador));

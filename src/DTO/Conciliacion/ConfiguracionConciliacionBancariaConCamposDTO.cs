@@ -13,7 +13,7 @@ public record ConfiguracionConciliacionBancariaConCamposDTO(
     int Formato,
     string Delimitador,
     string CalificadorTexto,
-    DateTime? CronExpresion,
+    string CronExpresion,
     string ExpresionJson,
     int? NumeroDeLineasDeEncabezado,
     int? NumeroDeLineasDePieDePagina,

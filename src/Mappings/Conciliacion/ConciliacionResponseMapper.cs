@@ -160,7 +160,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
             var formato = response.Resultado.Formato;
             var delimitador = response.Resultado.Delimitador;
             var calificadorTexto = response.Resultado.CalificadorTexto;
-            var cronExpresion = DateTime.TryParse(response.Resultado.CronExpresion, out DateTime value) ? value : (DateTime?)null;
+            var cronExpresion = response.Resultado.CronExpresion;
 
 
           
