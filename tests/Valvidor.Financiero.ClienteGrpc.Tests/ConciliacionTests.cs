@@ -22,9 +22,9 @@ public class ConciliacionTests(ServidorFixture servidor)
         var comercio = Guid.NewGuid();
 
         var idA = await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadA, comercio));
-        await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadB, Guid.NewGuid()) with { Campos = [Campo(null, "Fecha")] });
+        await _conciliacion.CrearConfiguracionConciliacionBancaria(Configuracion(entidadB, Guid.NewGuid()) with { NumeroDeLineasDeEncabezado = null, Campos = [Campo(null, "Fecha")] });
         Assert.Equal(idA, await _conciliacion.ActualizarConfiguracionConciliacionBancaria(new ActualizarConfiguracionConciliacionBancariaCommand(
-            idA, entidadA, 2, 3, 1, "|", "'", "0 7 * * 1-5", "{}", 2, 1, comercio, "vacío", [Campo(7, "Referencia"), Campo(null, "Nuevo")])));
+            idA, entidadA, 2, 3, 1, "|", "'", "0 7 * * 1-5", "{}", 2, null, comercio, "vacío", [Campo(7, "Referencia"), Campo(null, "Nuevo")])));
         Assert.True(await _conciliacion.ActualizarCamposConciliacionBancaria(new ActualizarCamposConciliacionBancariaCommand(
             entidadA, [Campo(8, "Valor"), Campo(9, "Fecha"), Campo(null, "Nuevo")])));
         var obtenida = await _conciliacion.ObtenerConfiguracionConciliacionBancaria(entidadA);

@@ -34,7 +34,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         }
 
         /// <summary>
-        /// Header and footer line counts must both be set; a null in either throws from .Value.
+        /// An unset header or footer line count is sent as 0.
         /// </summary>
         public static ActualizarConfiguracionConciliacionBancariaRequest Map<T>(ActualizarConfiguracionConciliacionBancariaCommand command)
         {
@@ -47,8 +47,8 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 ExpresionJson = command.ExpresionJson,
                 TipoProcesiamiento = command.TipoProcesiamiento,
                 Periodicidad = command.Periodicidad,
-                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado!.Value,
-                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina!.Value,
+                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado ?? 0,
+                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina ?? 0,
                 CronExpresion = command.CronExpresion,
                 Formato = command.Formato,
                 EntidadFinancieraId = command.EntidadFinancieraId,
@@ -108,8 +108,8 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 EntidadFinancieraId = command.EntidadFinancieraId,
                 ExpresionJson = command.ExpresionJson,
                 Formato = command.Formato,
-                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado!.Value,
-                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina!.Value,
+                NumeroDeLineasDeEncabezado = command.NumeroDeLineasDeEncabezado ?? 0,
+                NumeroDeLineasDePieDePagina = command.NumeroDeLineasDePieDePagina ?? 0,
                 Periodicidad = command.Periodicidad,
                 TipoProcesiamiento = command.TipoProcesiamiento,
                 Campos = 
