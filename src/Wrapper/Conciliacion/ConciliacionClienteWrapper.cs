@@ -37,15 +37,11 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
             return response.Resultado;
         }
 
-        /// <summary>
-        /// The reply's Resultado is cast to int; if the service sends a value outside the int
-        /// range, the unchecked cast wraps it silently.
-        /// </summary>
         public async Task<int> ActualizarConfiguracionConciliacionBancaria(ActualizarConfiguracionConciliacionBancariaCommand command)
         {
             var request = ConciliacionRequestMapper.Map<ActualizarConfiguracionConciliacionBancariaRequest>(command);
             var response = await _servicioConciliacionClient.ActualizarConfiguracionConciliacionBancariaAsync(request);
-            return (int)response.Resultado;
+            return response.Resultado;
 
         }
 
@@ -63,15 +59,11 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
             return response.Resultado;
         }
 
-        /// <summary>
-        /// Returns the service's result cast to int, with the same wrapping risk as the update call
-        /// above.
-        /// </summary>
         public async Task<int> CrearConfiguracionConciliacionBancaria(CrearConfiguracionConciliacionBancariaCommand command)
         {
             var request = ConciliacionRequestMapper.Map<CrearConfiguracionConciliacionBancariaRequest>(command);
             var response = await _servicioConciliacionClient.CrearConfiguracionConciliacionBancariaAsync(request);
-            return (int)response.Resultado;
+            return response.Resultado;
         }
 
         /// <summary>
