@@ -16,7 +16,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         /// </summary>
         public static ActualizarCamposConciliacionBancariaRequest Map<T>(ActualizarCamposConciliacionBancariaCommand command)
         {
-            var request = new ActualizarCamposConciliacionBancariaRequest()
+            return new ActualizarCamposConciliacionBancariaRequest()
             {
                 EntidadFinancieraId = command.EntidadFinancieraId,
                 Campos =
@@ -30,7 +30,6 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-            return request;
         }
 
         /// <summary>
@@ -38,7 +37,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         /// </summary>
         public static ActualizarConfiguracionConciliacionBancariaRequest Map<T>(ActualizarConfiguracionConciliacionBancariaCommand command)
         {
-            var request = new ActualizarConfiguracionConciliacionBancariaRequest()
+            return new ActualizarConfiguracionConciliacionBancariaRequest()
             {
                 Id = command.Id,
                 CalificadorTexto = command.CalificadorTexto,
@@ -64,8 +63,6 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-
-            return request;
         }
 
         /// <summary>
@@ -85,12 +82,11 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
 
         public static ConciliacionSinTransaccionesRequest Map<T>(SinTransaccionesCommand command)
         {
-            var request = new ConciliacionSinTransaccionesRequest()
+            return new ConciliacionSinTransaccionesRequest()
             {
                 ConciliacionId = command.ConciliacionId,
                 Usuario = command.Usuario
             };
-            return request;
         }
 
         /// <summary>
@@ -99,7 +95,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         /// </summary>
         public static CrearConfiguracionConciliacionBancariaRequest Map<T>(CrearConfiguracionConciliacionBancariaCommand command)
         {
-            var request = new CrearConfiguracionConciliacionBancariaRequest()
+            return new CrearConfiguracionConciliacionBancariaRequest()
             {
                 CalificadorTexto = command.CalificadorTexto,
                 ComercioId = command.ComercioId.ToString(),
@@ -123,8 +119,6 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-
-            return request;
         }
 
         /// <summary>
@@ -133,7 +127,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         /// </summary>
         public static ListarConciliacionesBancariasRequest Map<T>(ListarConciliacionesBancariasCommand command)
         {
-            var request = new ListarConciliacionesBancariasRequest()
+            return new ListarConciliacionesBancariasRequest()
             {
                 Skip = command.Skip,
                 SortBy = command.SortBy,
@@ -150,12 +144,11 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-            return request;
         }
 
         public static ListarConfiguracionesConciliacionBancariaRequest Map<T>(ListarConfiguracionesConciliacionBancariaCommand command)
         {
-            var request = new ListarConfiguracionesConciliacionBancariaRequest()
+            return new ListarConfiguracionesConciliacionBancariaRequest()
             {
                 Skip = command.Skip,
                 SortBy = command.SortBy,
@@ -172,12 +165,11 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-            return request;
         }
 
         public static ListarRegistrosConciliacionBancariaRequest Map<T>(ListarRegistrosConciliacionBancariaCommand command)
         {
-            var request = new ListarRegistrosConciliacionBancariaRequest
+            return new ListarRegistrosConciliacionBancariaRequest
             {
                 ConciliacionId = command.ConciliacionId,
                 Skip = command.Skip,
@@ -195,19 +187,17 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                     })
                 }
             };
-
-            return request;
         }
 
         /// <summary>
         /// Protobuf string fields reject null, so every optional text is replaced with an empty
         /// string.
         /// </summary>
-        public static RegistrarLineasConciliacionRequest Map<T>(RegistrarLineasCommand request)
+        public static RegistrarLineasConciliacionRequest Map<T>(RegistrarLineasCommand command)
         {
             // Select is lazy; the projection runs only when the repeated field below enumerates
             // it.
-            var dtoMapeado = request.registrosConciliaciones.Select(x => new CrearRegistroConciliacionProto()
+            var dtoMapeado = command.registrosConciliaciones.Select(x => new CrearRegistroConciliacionProto()
             {
                 Indice = x.Indice,
                 FechaTransaccion = x.FechaTransaccion.ToString(),
@@ -220,16 +210,15 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 Estado = x.Estado ?? string.Empty
             });
 
-            var request2 = new RegistrarLineasConciliacionRequest()
+            return new RegistrarLineasConciliacionRequest()
             {
-                ConciliacionId = request.ConciliacionId,
-                TimeZoneId = request.TimeZoneId,
+                ConciliacionId = command.ConciliacionId,
+                TimeZoneId = command.TimeZoneId,
                 RegistrosConciliaciones =
                 {
                     dtoMapeado
                 }
             };
-            return request2;
         }
     }
 }
