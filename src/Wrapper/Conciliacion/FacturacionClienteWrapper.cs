@@ -40,9 +40,9 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
         /// </summary>
         public async Task<bool> AgregarFacturaProductos(long facturaId, CrearProductosFacturaProductoCommand command)
         {
-            var request = FacturacionRequestMapper.Map<CrearProductosProductoRequest>(command);
+            var producto = FacturacionRequestMapper.Map<CrearProductosProductoRequest>(command);
             var response = await _servicioFacturacionClient.CrearProductosFacturaAsync(
-                new CrearProductosFacturaRequest { FacturaId = facturaId, Productos = { request } });
+                new CrearProductosFacturaRequest { FacturaId = facturaId, Productos = { producto } });
 
             return response.Resultado;
         }
@@ -62,28 +62,24 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
         {
             // Pending approval covers three states: Creado, ConProductos and Vacio. Changing this
             // set changes what the approval queue shows.
-            var response = await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.Creado, EstadoFacturaEnum.ConProductos, EstadoFacturaEnum.Vacio });
-            return response;
+            return await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.Creado, EstadoFacturaEnum.ConProductos, EstadoFacturaEnum.Vacio });
         }
 
         public async Task<ResultadoPaginadoDTO<FacturaDTO>> ObtenerFacturasAprobadas(int offset, int limit)
         {
             // After approval an invoice waits in PendienteEnvio, so that state stands for
             // approved.
-            var response = await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.PendienteEnvio });
-            return response;
+            return await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.PendienteEnvio });
         }
 
         public async Task<ResultadoPaginadoDTO<FacturaDTO>> ObtenerFacturasEnviadas(int offset, int limit)
         {
-            var response = await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.Enviado });
-            return response;
+            return await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.Enviado });
         }
 
         public async Task<ResultadoPaginadoDTO<FacturaDTO>> ObtenerFacturasConError(int offset, int limit)
         {
-            var response = await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.ErrorEnvio });
-            return response;
+            return await ObtenerFacturasPorEstados(offset, limit, new[] { EstadoFacturaEnum.ErrorEnvio });
         }
 
         /// <summary>
@@ -101,8 +97,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
             var facturas = response.Lista.Select(FacturacionResponseMapper.Map<FacturaDTO>);
             // Cantidad is the total count reported by the service, not the size of this page; for
             // example 57 with limit 20 gives three pages.
-            var resultado = new ResultadoPaginadoDTO<FacturaDTO>(response.Cantidad, facturas);
-            return resultado;
+            return new ResultadoPaginadoDTO<FacturaDTO>(response.Cantidad, facturas);
         }
 
         public async Task<ResultadoPaginadoDTO<FacturaProductoDTO>> ObtenerFacturaProductosPorFacturaId(long facturaId, int offset, int limit)
@@ -110,8 +105,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
             var response = await _servicioFacturacionClient.ObtenerFacturaProductosPorFacturaIdAsync(
                 new ObtenerFacturaProductosPorFacturaIdRequest { FacturaId = facturaId, Limit = limit, Offset = offset });
             var facturaProductos = response.Lista.Select(FacturacionResponseMapper.Map<FacturaProductoDTO>);
-            var resultado = new ResultadoPaginadoDTO<FacturaProductoDTO>(response.Cantidad, facturaProductos);
-            return resultado;
+            return new ResultadoPaginadoDTO<FacturaProductoDTO>(response.Cantidad, facturaProductos);
         }
 
         /// <summary>
@@ -164,8 +158,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Conciliacion
             var response = await _servicioFacturacionClient.ObtenerFacturasPorIdentificacionClienteAsync(request);
 
             var facturas = response.Lista.Select(FacturacionResponseMapper.Map<FacturaDTO>);
-            var resultado = new ResultadoPaginadoDTO<FacturaDTO>(response.Cantidad, facturas);
-            return resultado;
+            return new ResultadoPaginadoDTO<FacturaDTO>(response.Cantidad, facturas);
         }
     }
 }
