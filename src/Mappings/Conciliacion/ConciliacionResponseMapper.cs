@@ -152,21 +152,10 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         /// </summary>
         public static ConfiguracionConciliacionBancariaConCamposDTO Map<T>(ObtenerConfiguracionConciliacionBancariaResponse response)
         {
-            var id = response.Resultado.Id;
-            var entidadFinancieraId = response.Resultado.EntidadFinancieraId;
-            var codigo = response.Resultado.Codigo;
-            var tipoProcesiamiento = response.Resultado.TipoProcesiamiento;
-            var periodicidad = response.Resultado.Periodicidad;
-            var formato = response.Resultado.Formato;
-            var delimitador = response.Resultado.Delimitador;
-            var calificadorTexto = response.Resultado.CalificadorTexto;
-            var cronExpresion = response.Resultado.CronExpresion;
-
-
-          
             // Arguments are positional, so this order must follow the constructor's parameter
             // order. Campos keep the order in which the response lists them.
-            return new ConfiguracionConciliacionBancariaConCamposDTO (id, entidadFinancieraId, codigo, tipoProcesiamiento, periodicidad, formato, delimitador, calificadorTexto, cronExpresion, response.Resultado.ExpresionJson, response.Resultado.NumeroDeLineasDeEncabezado, response.Resultado.NumeroDeLineasDePieDePagina, response.Resultado.CondicionIgnorarRegistro, Guid.Parse(response.Resultado.ComercioId),
+            return new ConfiguracionConciliacionBancariaConCamposDTO (response.Resultado.Id, response.Resultado.EntidadFinancieraId, response.Resultado.Codigo, response.Resultado.TipoProcesiamiento,
+            response.Resultado.Periodicidad, response.Resultado.Formato, response.Resultado.Delimitador, response.Resultado.CalificadorTexto, response.Resultado.CronExpresion, response.Resultado.ExpresionJson, response.Resultado.NumeroDeLineasDeEncabezado, response.Resultado.NumeroDeLineasDePieDePagina, response.Resultado.CondicionIgnorarRegistro, Guid.Parse(response.Resultado.ComercioId),
             response.Resultado.Campos.Select(x =>
 
            {
