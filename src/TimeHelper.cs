@@ -25,8 +25,8 @@ public sealed class TimeHelper : ITimeHelper
         // with a UTC-5 zone becomes 10:00.
         var fechaUtc = parsed.ToUniversalTime().UtcDateTime;
         // Looked up on each call; an unknown id throws TimeZoneNotFoundException here.
-        var zonaPanama = TimeZoneInfo.FindSystemTimeZoneById(_timeZoneId);
+        var zonaHoraria = TimeZoneInfo.FindSystemTimeZoneById(_timeZoneId);
 
-        return TimeZoneInfo.ConvertTimeFromUtc(fechaUtc, zonaPanama);
+        return TimeZoneInfo.ConvertTimeFromUtc(fechaUtc, zonaHoraria);
     }
 }

@@ -42,11 +42,11 @@ public class EntidadesFinancierasResponseMapper
             Nombre = response.Nombre,
             Codigo = response.Codigo,
             Estado = response.Estado,
-            MapeoCampos = [.. response.MapeoCampos.Select(campos => new MapeoCampoDTO
+            MapeoCampos = [.. response.MapeoCampos.Select(campo => new MapeoCampoDTO
             {
-                NombreCampoDestino = campos.NombreCampoDestino,
-                FormulaCampoOrigen = campos.FormulaCampoOrigen,
-                TipoCampoDestino = campos.TipoCampoDestino
+                NombreCampoDestino = campo.NombreCampoDestino,
+                FormulaCampoOrigen = campo.FormulaCampoOrigen,
+                TipoCampoDestino = campo.TipoCampoDestino
             })]
         };
     }

@@ -118,8 +118,8 @@ namespace Valvidor.Financiero.ClienteGrpc.Wrapper.Contabilidad
             var response = await _servicioContabilidadClient.ObtenerLineasDiarioAsync(request);
             // Journal lines are mapped without _timeZoneHelper, unlike transaction lines and
             // journals.
-            var diarios = response.LineasDiario.Select(r => r.Map<LineaDiarioDTO>());
-            return new ResultadoPaginadoDTO<LineaDiarioDTO>(response.Cantidad, diarios);
+            var lineasDiario = response.LineasDiario.Select(r => r.Map<LineaDiarioDTO>());
+            return new ResultadoPaginadoDTO<LineaDiarioDTO>(response.Cantidad, lineasDiario);
         }
 
         public async Task<ResultadoPaginadoDTO<DefinicionDTO>> ListarDefiniciones(int skip, int take)
