@@ -114,7 +114,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                   IndiceLinea = x.IndiceLinea,
                   NumeroProveedor = x.NumeroProveedor,
                   TipoTransaccion = x.TipoTransaccion,
-                  Valor =decimal.TryParse(x.Valor,out var resvalor)? resvalor : default
+                  Valor =decimal.TryParse(x.Valor,out var Valor)? Valor : default
 
               }).ToList());
         }
