@@ -197,7 +197,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
         {
             // Select is lazy; the projection runs only when the repeated field below enumerates
             // it.
-            var dtoMapeado = command.registrosConciliaciones.Select(x => new CrearRegistroConciliacionProto()
+            var registrosConciliaciones = command.registrosConciliaciones.Select(x => new CrearRegistroConciliacionProto()
             {
                 Indice = x.Indice,
                 FechaTransaccion = x.FechaTransaccion.ToString(),
@@ -216,7 +216,7 @@ namespace Valvidor.Financiero.ClienteGrpc.Mappings.Conciliacion
                 TimeZoneId = command.TimeZoneId,
                 RegistrosConciliaciones =
                 {
-                    dtoMapeado
+                    registrosConciliaciones
                 }
             };
         }
